@@ -14,5 +14,12 @@ namespace ConsoleAppArrays
         {
             this.tip = tip;
         }
+        /// <summary>
+        /// Returns the car's type, so Print shows it.
+        /// </summary>
+        public override string ToString()
+        {
+            return tip;
+        }
     }
 }

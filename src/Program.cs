@@ -18,7 +18,6 @@ namespace ConsoleAppArrays
         {
             int[] a = { 12, 23, 34 };
             string[] s1 = { "Ionel", "Marcel", "Viorel" };
-            // Masina has no ToString override, so Print shows its type name for each car.
             Masina[] m = { new Masina("Dacia"), new Masina("Opel"), new Masina("BMW"), new Masina("Audi") };
             Print(a); Print(m);
             Console.ReadKey();
